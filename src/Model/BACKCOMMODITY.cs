@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using System.RealEstate;
 
 namespace SuperMap.RealEstate.SaleStore.Running.Model
 {

@@ -1,6 +1,7 @@
 using System;
 using SuperMap.RealEstate.SaleStore.Running.Interface;
 using System.Runtime.Serialization;
+using System.RealEstate;
 
 namespace SuperMap.RealEstate.SaleStore.Running.Model
 {
