@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.RealEstate;
-using System.Transaction;
+using System.Transactions;
 using SuperMap.RealEstate.SaleStore.Running.Interface;
 
 namespace SuperMap.RealEstate.SaleStore.Running.Model

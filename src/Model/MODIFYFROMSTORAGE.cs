@@ -1,6 +1,6 @@
 using System.Data.SqlClient;
 using System.RealEstate;
-using System.Transaction;
+using System.Transactions;
 
 using System.Runtime.Serialization;
 using SuperMap.RealEstate.SaleStore.Running.Interface;
