@@ -94,13 +94,17 @@ namespace SuperMap.RealEstate.SaleStore.Running.Tests
         }
 
         [Theory, MemberData(nameof(RecordIndexes))]
-        public void SentRecordKeepsValuesRaisedFlagsAndEncryptedKey(int index)
+        public void SentRecordKeepsValuesFlagsAndEncryptedKey(int index)
         {
             Type[] r = Records[index];
             object record = Activator.CreateInstance(r[0]);
             int n = 0;
             foreach (PropertyInfo value in Values(r[1]))
                 value.SetValue(record, Sample(value.PropertyType, ++n));
+            // Every other flag cleared, as after a save: cleared flags must stay cleared.
+            PropertyInfo[] flags = r[2].GetProperties();
+            for (int i = 0; i < flags.Length; i += 2)
+                flags[i].SetValue(record, false);
 
             var serializer = new DataContractSerializer(r[0]);
             var stream = new MemoryStream();
@@ -110,7 +114,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Tests
 
             foreach (PropertyInfo value in Values(r[1]))
                 Assert.Equal(value.GetValue(record), value.GetValue(back));
-            Assert.All(r[2].GetProperties(), f => Assert.True((bool)f.GetValue(back), f.Name));
+            Assert.All(flags, f => Assert.True(f.GetValue(record).Equals(f.GetValue(back)), f.Name));
             Assert.Equal(Encrypted(r[1]).GetValue(record), Encrypted(r[1]).GetValue(back));
         }
 

@@ -40,7 +40,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                // Order = 1 has the flags read after every value, whose setters would raise them again.
+                [DataMember(Order = 1)]
                 public bool Modify_SERVERPART_ID
                 {
                     get
@@ -76,7 +77,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SERVERPART_NAME
                 {
                     get
@@ -106,7 +107,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SERVERPARTSHOP_ID
                 {
                     get
@@ -136,7 +137,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SHOPNAME
                 {
                     get
@@ -210,7 +211,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         this._BACKCOMMODITY_ID_Encrypt = null;
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACKCOMMODITY_ID
                 {
                     get
@@ -240,7 +241,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SERVERPARTSTOCK_ID
                 {
                     get
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SALESTOREPROINST_ID
                 {
                     get
@@ -300,7 +301,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_COMMODITY_NAME
                 {
                     get
@@ -330,7 +331,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_COMMODITY_CODE
                 {
                     get
@@ -360,7 +361,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_COMMODITY_BARCODE
                 {
                     get
@@ -395,7 +396,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACK_COUNT
                 {
                     get
@@ -425,7 +426,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_COMMODITY_ID
                 {
                     get
@@ -460,7 +461,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACK_DATE
                 {
                     get
@@ -490,7 +491,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SUPPLIER_ID
                 {
                     get
@@ -520,7 +521,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SUPPLIER_NAME
                 {
                     get
@@ -555,7 +556,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_PURCHASE_TAXPRICE
                 {
                     get
@@ -585,7 +586,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_PURCHASE_PRICE
                 {
                     get
@@ -620,7 +621,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACKTAXPRICE
                 {
                     get
@@ -650,7 +651,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACKPRICE
                 {
                     get
@@ -680,7 +681,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACK_DESC
                 {
                     get
@@ -715,7 +716,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACK_SELLPRICE
                 {
                     get
@@ -745,7 +746,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_BACK_SELLTAXPRICE
                 {
                     get
@@ -775,7 +776,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SELLPRICE
                 {
                     get
@@ -805,7 +806,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                         }
                     }
                 }
-                [DataMember()]
+                [DataMember(Order = 1)]
                 public bool Modify_SELLTAXPRICE
                 {
                     get

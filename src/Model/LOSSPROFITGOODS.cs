@@ -46,7 +46,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// record so that later edits alone count as changes, or force a field to be treated as
         /// changed even when its value did not move.
         /// </summary>
-        [DataMemberAttribute()]
+        // Order = 1 has the flags read after every value, whose setters would raise them again.
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPART_ID
         {
             get { return _Modify_SERVERPART_ID; }
@@ -70,7 +71,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPART_NAME
         {
             get { return _Modify_SERVERPART_NAME; }
@@ -92,7 +93,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPARTSHOP_ID
         {
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -114,7 +115,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SHOPNAME
         {
             get { return _Modify_SHOPNAME; }
@@ -182,7 +183,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 _LOSSPROFITGOODS_ID_Encrypt = null;
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFITGOODS_ID
         {
             get { return _Modify_LOSSPROFITGOODS_ID; }
@@ -204,7 +205,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SERVERPARTSTOCK_ID
         {
             get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -226,7 +227,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SALESTOREPROINST_ID
         {
             get { return _Modify_SALESTOREPROINST_ID; }
@@ -248,7 +249,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_ID
         {
             get { return _Modify_COMMODITY_ID; }
@@ -270,7 +271,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_NAME
         {
             get { return _Modify_COMMODITY_NAME; }
@@ -292,7 +293,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_CODE
         {
             get { return _Modify_COMMODITY_CODE; }
@@ -314,7 +315,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_COMMODITY_BARCODE
         {
             get { return _Modify_COMMODITY_BARCODE; }
@@ -341,7 +342,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_COUNT
         {
             get { return _Modify_LOSSPROFIT_COUNT; }
@@ -367,7 +368,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_DATE
         {
             get { return _Modify_LOSSPROFIT_DATE; }
@@ -389,7 +390,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SUPPLIER_ID
         {
             get { return _Modify_SUPPLIER_ID; }
@@ -411,7 +412,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SUPPLIER_NAME
         {
             get { return _Modify_SUPPLIER_NAME; }
@@ -438,7 +439,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PURCHASE_TAXPRICE
         {
             get { return _Modify_PURCHASE_TAXPRICE; }
@@ -460,7 +461,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_PURCHASE_PRICE
         {
             get { return _Modify_PURCHASE_PRICE; }
@@ -482,7 +483,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_TAXPRICE
         {
             get { return _Modify_LOSSPROFIT_TAXPRICE; }
@@ -504,7 +505,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_PRICE
         {
             get { return _Modify_LOSSPROFIT_PRICE; }
@@ -526,7 +527,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SELLTAXPRICE
         {
             get { return _Modify_SELLTAXPRICE; }
@@ -548,7 +549,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_SELLPRICE
         {
             get { return _Modify_SELLPRICE; }
@@ -570,7 +571,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_SELLTAXPRICE
         {
             get { return _Modify_LOSSPROFIT_SELLTAXPRICE; }
@@ -592,7 +593,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_SELLPRICE
         {
             get { return _Modify_LOSSPROFIT_SELLPRICE; }
@@ -614,7 +615,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
                 }
             }
         }
-        [DataMemberAttribute()]
+        [DataMemberAttribute(Order = 1)]
         public bool Modify_LOSSPROFIT_DESC
         {
             get { return _Modify_LOSSPROFIT_DESC; }

@@ -61,7 +61,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				_MODIFYFROMSTORAGE_ID_Encrypt = null;
 			}
 		}
-		[DataMemberAttribute()]
+		// Order = 1 has the flags read after every value, whose setters would raise them again.
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_MODIFYFROMSTORAGE_ID
 		{
 			get{ return _Modify_MODIFYFROMSTORAGE_ID; }
@@ -86,7 +87,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				}
 			}
 		}
-		[DataMemberAttribute()]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_SALESTOREPROINST_ID
 		{
 			get{ return _Modify_SALESTOREPROINST_ID; }
@@ -107,7 +108,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				}
 			}
 		}
-		[DataMemberAttribute()]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_TABLE_NAME
 		{
 			get{ return _Modify_TABLE_NAME; }
@@ -132,7 +133,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				}
 			}
 		}
-		[DataMemberAttribute()]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_MODIFYFROMSTORAGE_INDEX
 		{
 			get{ return _Modify_MODIFYFROMSTORAGE_INDEX; }
@@ -153,7 +154,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				}
 			}
 		}
-		[DataMemberAttribute()]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_FIELD_NAME
 		{
 			get{ return _Modify_FIELD_NAME; }
@@ -178,7 +179,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
 				}
 			}
 		}
-		[DataMemberAttribute()]
+		[DataMemberAttribute(Order = 1)]
 		public bool Modify_FIELD_VALUE
 		{
 			get{ return _Modify_FIELD_VALUE; }

@@ -44,7 +44,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        // Order = 1 has the flags read after every value, whose setters would raise them again.
+        [DataMember(Order = 1)]
         public Boolean Modify_TRANSFERPRICE
         { 
             // This writes the flag directly and does not look at the value. A caller can mark a
@@ -74,7 +75,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SELLPRICE
         { 
             set{_Modify_SELLPRICE =value;}
@@ -100,7 +101,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SELLTAXPRICE
         { 
             set{_Modify_SELLTAXPRICE =value;}
@@ -128,7 +129,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TRANSFER_DESC
         { 
             set{_Modify_TRANSFER_DESC =value;}
@@ -157,7 +158,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TRANSFER_SELLPRICE
         { 
             set{_Modify_TRANSFER_SELLPRICE =value;}
@@ -183,7 +184,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TRANSFER_SELLTAXPRICE
         { 
             set{_Modify_TRANSFER_SELLTAXPRICE =value;}
@@ -211,7 +212,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_ID
         { 
             set{_Modify_SERVERPART_ID =value;}
@@ -237,7 +238,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_NAME
         { 
             set{_Modify_SERVERPART_NAME =value;}
@@ -263,7 +264,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSHOP_ID
         { 
             set{_Modify_SERVERPARTSHOP_ID =value;}
@@ -289,7 +290,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SHOPNAME
         { 
             set{_Modify_SHOPNAME =value;}
@@ -317,7 +318,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PREPAREDATE
         { 
             set{_Modify_PREPAREDATE =value;}
@@ -351,7 +352,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PREPARECOUNT
         { 
             set{_Modify_PREPARECOUNT =value;}
@@ -379,7 +380,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TARGETSHOP_ID
         { 
             set{_Modify_TARGETSHOP_ID =value;}
@@ -405,7 +406,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TARGETSHOP_NAME
         { 
             set{_Modify_TARGETSHOP_NAME =value;}
@@ -431,7 +432,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TARGETSERVERPART_ID
         { 
             set{_Modify_TARGETSERVERPART_ID =value;}
@@ -457,7 +458,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TARGETSERVERPART_NAME
         { 
             set{_Modify_TARGETSERVERPART_NAME =value;}
@@ -483,7 +484,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SUPPLIER_ID
         { 
             set{_Modify_SUPPLIER_ID =value;}
@@ -509,7 +510,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SUPPLIER_NAME
         { 
             set{_Modify_SUPPLIER_NAME =value;}
@@ -535,7 +536,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PURCHASE_TAXPRICE
         { 
             set{_Modify_PURCHASE_TAXPRICE =value;}
@@ -561,7 +562,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PURCHASE_PRICE
         { 
             set{_Modify_PURCHASE_PRICE =value;}
@@ -587,7 +588,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_TRANSFERTAXPRICE
         { 
             set{_Modify_TRANSFERTAXPRICE =value;}
@@ -663,7 +664,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PREPARECOMMODITY_ID
         { 
             // Clearing this flag does not touch the cached encrypted key.
@@ -692,7 +693,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SALESTOREPROINST_ID
         { 
             set{_Modify_SALESTOREPROINST_ID =value;}
@@ -720,7 +721,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSTOCK_ID
         { 
             set{_Modify_SERVERPARTSTOCK_ID =value;}
@@ -748,7 +749,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_ID
         { 
             set{_Modify_COMMODITY_ID =value;}
@@ -774,7 +775,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_NAME
         { 
             set{_Modify_COMMODITY_NAME =value;}
@@ -800,7 +801,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_CODE
         { 
             set{_Modify_COMMODITY_CODE =value;}
@@ -828,7 +829,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 获取 或 设置 如果设置为True表示填值了
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_BARCODE
         { 
             set{_Modify_COMMODITY_BARCODE =value;}

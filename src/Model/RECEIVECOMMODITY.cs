@@ -79,7 +79,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货ID
         /// </summary>
-        [DataMember]
+        // Order = 1 has the flags read after every value, whose setters would raise them again.
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVECOMMODITY_ID
         { 
             get { return _Modify_RECEIVECOMMODITY_ID; }
@@ -108,7 +109,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 仓库ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSTOCK_ID
         { 
             get { return _Modify_SERVERPARTSTOCK_ID; }
@@ -137,7 +138,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商店ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SALESTOREPROINST_ID
         { 
             get { return _Modify_SALESTOREPROINST_ID; }
@@ -166,7 +167,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商品名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_NAME
         { 
             get { return _Modify_COMMODITY_NAME; }
@@ -195,7 +196,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商品编码
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_CODE
         { 
             get { return _Modify_COMMODITY_CODE; }
@@ -224,7 +225,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商品条码
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_BARCODE
         { 
             get { return _Modify_COMMODITY_BARCODE; }
@@ -253,7 +254,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货数量
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVE_COUNT
         { 
             get { return _Modify_RECEIVE_COUNT; }
@@ -282,7 +283,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商品ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_COMMODITY_ID
         { 
             get { return _Modify_COMMODITY_ID; }
@@ -311,7 +312,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货日期
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVE_DATE
         { 
             get { return _Modify_RECEIVE_DATE; }
@@ -340,7 +341,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 供应商ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SUPPLIER_ID
         { 
             get { return _Modify_SUPPLIER_ID; }
@@ -369,7 +370,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 供应商名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SUPPLIER_NAME
         { 
             get { return _Modify_SUPPLIER_NAME; }
@@ -398,7 +399,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 采购含税价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PURCHASE_TAXPRICE
         { 
             get { return _Modify_PURCHASE_TAXPRICE; }
@@ -427,7 +428,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 采购价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PURCHASE_PRICE
         { 
             get { return _Modify_PURCHASE_PRICE; }
@@ -456,7 +457,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货含税价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVETAXPRICE
         { 
             get { return _Modify_RECEIVETAXPRICE; }
@@ -485,7 +486,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVEPRICE
         { 
             get { return _Modify_RECEIVEPRICE; }
@@ -514,7 +515,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货备注
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVE_DESC
         { 
             get { return _Modify_RECEIVE_DESC; }
@@ -543,7 +544,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货销售价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVE_SELLPRICE
         { 
             get { return _Modify_RECEIVE_SELLPRICE; }
@@ -572,7 +573,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 收货销售含税价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_RECEIVE_SELLTAXPRICE
         { 
             get { return _Modify_RECEIVE_SELLTAXPRICE; }
@@ -601,7 +602,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 当前销售价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SELLPRICE
         { 
             get { return _Modify_SELLPRICE; }
@@ -630,7 +631,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 当前销售含税价
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SELLTAXPRICE
         { 
             get { return _Modify_SELLTAXPRICE; }
@@ -659,7 +660,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 组织ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_ID
         { 
             get { return _Modify_SERVERPART_ID; }
@@ -688,7 +689,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 组织名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPART_NAME
         { 
             get { return _Modify_SERVERPART_NAME; }
@@ -717,7 +718,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商店ID
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SERVERPARTSHOP_ID
         { 
             get { return _Modify_SERVERPARTSHOP_ID; }
@@ -746,7 +747,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商店名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_SHOPNAME
         { 
             get { return _Modify_SHOPNAME; }

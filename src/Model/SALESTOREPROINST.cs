@@ -72,7 +72,8 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 商店项目（商店方案实例）ID
         /// </summary>
-        [DataMember]
+        // Order = 1 has the flags read after every value, whose setters would raise them again.
+        [DataMember(Order = 1)]
         public Boolean Modify_SALESTOREPROINST_ID
         { 
             get { return _Modify_SALESTOREPROINST_ID; }
@@ -101,7 +102,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 项目编号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROINST_ID
         { 
             get { return _Modify_PROINST_ID; }
@@ -130,7 +131,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 出店编号
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_ACCEPT_CODE
         { 
             get { return _Modify_ACCEPT_CODE; }
@@ -159,7 +160,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 创建时间
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_CREATEDATE
         { 
             get { return _Modify_CREATEDATE; }
@@ -188,7 +189,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 员工
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_STAFF_ID
         { 
             get { return _Modify_STAFF_ID; }
@@ -217,7 +218,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 员工名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_STAFF_NAME
         { 
             get { return _Modify_STAFF_NAME; }
@@ -246,7 +247,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 部门名称
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_DEPT_NAME
         { 
             get { return _Modify_DEPT_NAME; }
@@ -275,7 +276,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 部门
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_DEPT_ID
         { 
             get { return _Modify_DEPT_ID; }
@@ -304,7 +305,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 完成时间
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_ENDDATE
         { 
             get { return _Modify_ENDDATE; }
@@ -333,7 +334,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 下最高流程节点IDD
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROINT_NEXTID
         { 
             get { return _Modify_PROINT_NEXTID; }
@@ -362,7 +363,7 @@ namespace SuperMap.RealEstate.SaleStore.Running.Model
         /// <summary>
         /// 是否修改 备注
         /// </summary>
-        [DataMember]
+        [DataMember(Order = 1)]
         public Boolean Modify_PROINST_DESC
         { 
             get { return _Modify_PROINST_DESC; }
